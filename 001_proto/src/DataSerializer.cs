@@ -1,0 +1,577 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ServerNet.Protocol.Tcp;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class DataSerializer : TypeModel
+{
+	/// <summary>
+	/// Maps each serializable type to its key within this model.
+	/// </summary>
+	private static readonly Dictionary<Type, int> knownTypes;
+
+	/// <summary>
+	/// Fields equal to their default (0 or null) are not written at all, so Read leaves such
+	/// members at whatever value the passed-in object already holds. Field numbers here must stay
+	/// identical to those in the matching Read.
+	/// </summary>
+	private static void Write(C2G_ACCOUNT_LOGIN_REQ a, ProtoWriter b)
+	{
+		sbyte account_Type = a.Account_Type;
+		// A zero Account_Type is omitted; the reader cannot tell it apart from a missing field.
+		if (account_Type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			// The sbyte goes out as a varint, so a negative value takes more bytes than a positive
+			// one.
+			ProtoWriter.WriteSByte(account_Type, b);
+		}
+		string account = a.Account;
+		if (account != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			ProtoWriter.WriteString(account, b);
+		}
+		string authKey = a.AuthKey;
+		if (authKey != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			ProtoWriter.WriteString(authKey, b);
+		}
+		string countryCode = a.CountryCode;
+		if (countryCode != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+			ProtoWriter.WriteString(countryCode, b);
+		}
+		string modelName = a.ModelName;
+		if (modelName != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+			ProtoWriter.WriteString(modelName, b);
+		}
+		sbyte accessType = a.AccessType;
+		if (accessType != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+			ProtoWriter.WriteSByte(accessType, b);
+		}
+		string ip = a.Ip;
+		if (ip != null)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+			ProtoWriter.WriteString(ip, b);
+		}
+		string memory = a.Memory;
+		if (memory != null)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.String, b);
+			ProtoWriter.WriteString(memory, b);
+		}
+		string cert = a.Cert;
+		if (cert != null)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.String, b);
+			ProtoWriter.WriteString(cert, b);
+		}
+		string uDID = a.UDID;
+		if (uDID != null)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
+			ProtoWriter.WriteString(uDID, b);
+		}
+		string rooting = a.Rooting;
+		if (rooting != null)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.String, b);
+			ProtoWriter.WriteString(rooting, b);
+		}
+		long size = a.Size;
+		if (size != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
+			ProtoWriter.WriteInt64(size, b);
+		}
+	}
+
+	/// <summary>
+	/// Fills the supplied instance rather than creating one, and returns it; members whose fields
+	/// are absent keep their prior values.
+	/// </summary>
+	private static C2G_ACCOUNT_LOGIN_REQ Read(C2G_ACCOUNT_LOGIN_REQ a, ProtoReader b)
+	{
+		int fieldNumber;
+		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop;
+		// fields may arrive in any order and a repeated scalar simply overwrites the earlier
+		// value.
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				sbyte account_Type = b.ReadSByte();
+				a.Account_Type = account_Type;
+				continue;
+			}
+			if (fieldNumber == 2)
+			{
+				string text = b.ReadString();
+				// A null result leaves the existing value in place instead of clearing it.
+				if (text != null)
+				{
+					a.Account = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 3)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.AuthKey = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 4)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.CountryCode = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 5)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.ModelName = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 6)
+			{
+				sbyte accessType = b.ReadSByte();
+				a.AccessType = accessType;
+				continue;
+			}
+			if (fieldNumber == 7)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Ip = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 8)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Memory = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 9)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Cert = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 10)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.UDID = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 11)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Rooting = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 12)
+			{
+				long size = b.ReadInt64();
+				a.Size = size;
+				continue;
+			}
+			// Unknown field numbers are skipped rather than rejected, so a peer that sends extra
+			// fields can still be read.
+			b.SkipField();
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Result 0 is never sent, so a reply carrying only a zero Result is an empty message.
+	/// </summary>
+	private static void Write(C2G_ACCOUNT_LOGIN_ACK a, ProtoWriter b)
+	{
+		ushort result = a.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteUInt16(result, b);
+		}
+		byte userExist = a.UserExist;
+		if (userExist != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteByte(userExist, b);
+		}
+		byte tutorial = a.Tutorial;
+		if (tutorial != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteByte(tutorial, b);
+		}
+		string account = a.Account;
+		if (account != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+			ProtoWriter.WriteString(account, b);
+		}
+		sbyte accessType = a.AccessType;
+		if (accessType != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+			ProtoWriter.WriteSByte(accessType, b);
+		}
+	}
+
+	private static C2G_ACCOUNT_LOGIN_ACK Read(C2G_ACCOUNT_LOGIN_ACK a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				ushort result = b.ReadUInt16();
+				a.Result = result;
+				continue;
+			}
+			if (fieldNumber == 2)
+			{
+				byte userExist = b.ReadByte();
+				a.UserExist = userExist;
+				continue;
+			}
+			if (fieldNumber == 3)
+			{
+				byte tutorial = b.ReadByte();
+				a.Tutorial = tutorial;
+				continue;
+			}
+			if (fieldNumber == 4)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Account = text;
+				}
+				continue;
+			}
+			if (fieldNumber == 5)
+			{
+				sbyte accessType = b.ReadSByte();
+				a.AccessType = accessType;
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// With SideTutorial equal to 0 the request is written as an empty body.
+	/// </summary>
+	private static void Write(C2G_USER_TUTORIAL_REQ a, ProtoWriter b)
+	{
+		long sideTutorial = a.SideTutorial;
+		if (sideTutorial != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt64(sideTutorial, b);
+		}
+	}
+
+	private static C2G_USER_TUTORIAL_REQ Read(C2G_USER_TUTORIAL_REQ a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				long sideTutorial = b.ReadInt64();
+				a.SideTutorial = sideTutorial;
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+
+	private static void Write(C2G_USER_TUTORIAL_ACK a, ProtoWriter b)
+	{
+		ushort result = a.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteUInt16(result, b);
+		}
+		long sideTutorial = a.SideTutorial;
+		if (sideTutorial != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt64(sideTutorial, b);
+		}
+		// A null list writes nothing, and so does an empty one; both read back as no change to the
+		// target's list.
+		List<SSoldierData> soldierData = a.SoldierData;
+		if (soldierData != null)
+		{
+			foreach (SSoldierData item in soldierData)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+				// Each entry is written as its own length-prefixed block under field 3, so Read
+				// must wrap every element in StartSubItem/EndSubItem in the same way.
+				SubItemToken token = ProtoWriter.StartSubItem(null, b);
+				Write(item, b);
+				// The token must be ended in the order it was started; ending it out of order or
+				// skipping it leaves the length prefix wrong for everything that follows.
+				ProtoWriter.EndSubItem(token, b);
+			}
+		}
+		List<SItemData> itemData = a.ItemData;
+		if (itemData != null)
+		{
+			foreach (SItemData item2 in itemData)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+				SubItemToken token2 = ProtoWriter.StartSubItem(null, b);
+				Write(item2, b);
+				ProtoWriter.EndSubItem(token2, b);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Repeated entries are appended to any list already on the target, so reading into a reused
+	/// object accumulates elements.
+	/// </summary>
+	private static C2G_USER_TUTORIAL_ACK Read(C2G_USER_TUTORIAL_ACK a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				ushort result = b.ReadUInt16();
+				a.Result = result;
+				continue;
+			}
+			if (fieldNumber == 2)
+			{
+				long sideTutorial = b.ReadInt64();
+				a.SideTutorial = sideTutorial;
+				continue;
+			}
+			if (fieldNumber == 3)
+			{
+				List<SSoldierData> list = a.SoldierData;
+				List<SSoldierData> list2 = list;
+				if (list == null)
+				{
+					list = new List<SSoldierData>();
+				}
+				// The field number is captured before the loop because the reader moves on to the
+				// next header as each entry is read.
+				int num = b.FieldNumber;
+				// Repeated entries arrive as consecutive fields with the same number;
+				// TryReadFieldHeader consumes each next header only while it matches, so the whole
+				// run is read in one pass and a later header is left for the outer loop.
+				do
+				{
+					SSoldierData item = default(SSoldierData);
+					SSoldierData sSoldierData = item;
+					// Reads exactly one length-prefixed element; EndSubItem checks the element was
+					// consumed to its declared length.
+					SubItemToken token = ProtoReader.StartSubItem(b);
+					SSoldierData sSoldierData2 = Read(sSoldierData, b);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(sSoldierData2);
+				}
+				while (b.TryReadFieldHeader(num));
+				// A list that was already on the message has been filled in place, so only a newly
+				// created list needs assigning back; this keeps the caller's list instance.
+				list2 = ((list2 == list) ? null : list);
+				if (list2 != null)
+				{
+					a.SoldierData = list2;
+				}
+				continue;
+			}
+			if (fieldNumber == 4)
+			{
+				List<SItemData> list3 = a.ItemData;
+				List<SItemData> list4 = list3;
+				if (list3 == null)
+				{
+					list3 = new List<SItemData>();
+				}
+				int num2 = b.FieldNumber;
+				do
+				{
+					SItemData item2 = default(SItemData);
+					SItemData sItemData = item2;
+					SubItemToken token2 = ProtoReader.StartSubItem(b);
+					SItemData sItemData2 = Read(sItemData, b);
+					ProtoReader.EndSubItem(token2, b);
+					list3.Add(sItemData2);
+				}
+				while (b.TryReadFieldHeader(num2));
+				list4 = ((list4 == list3) ? null : list3);
+				if (list4 != null)
+				{
+					a.ItemData = list4;
+				}
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+
+	private static void Write(C2G_USER_CREATE_REQ a, ProtoWriter b)
+	{
+		string nickName = a.NickName;
+		if (nickName != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(nickName, b);
+		}
+	}
+
+	private static C2G_USER_CREATE_REQ Read(C2G_USER_CREATE_REQ a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.NickName = text;
+				}
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+
+	private static void Write(C2G_USER_CREATE_ACK a, ProtoWriter b)
+	{
+		ushort result = a.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteUInt16(result, b);
+		}
+		byte check = a.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteByte(check, b);
+		}
+	}
+
+	private static C2G_USER_CREATE_ACK Read(C2G_USER_CREATE_ACK a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				ushort result = b.ReadUInt16();
+				a.Result = result;
+				continue;
+			}
+			if (fieldNumber == 2)
+			{
+				byte check = b.ReadByte();
+				a.Check = check;
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Type, RepeatCount and Check are each omitted when zero; RepeatCount is an int32 varint, so a
+	/// negative count is written sign-extended.
+	/// </summary>
+	private static void Write(C2G_USER_DATA_REQ a, ProtoWriter b)
+	{
+		byte type = a.Type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteByte(type, b);
+		}
+		int repeatCount = a.RepeatCount;
+		if (repeatCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(repeatCount, b);
+		}
+		byte check = a.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteByte(check, b);
+		}
+	}
+
+	private static C2G_USER_DATA_REQ Read(C2G_USER_DATA_REQ a, ProtoReader b)
+	{
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				byte type = b.ReadByte();
+				a.Type = type;
+				continue;
+			}
+			if (fieldNumber == 2)
+			{
+				int repeatCount = b.ReadInt32();
+				a.RepeatCount = repeatCount;
+				continue;
+			}
+			if (fieldNumber == 3)
+			{
+				byte check = b.ReadByte();
+				a.Check = check;
+				continue;
+			}
+			b.SkipField();
+		}
+		return a;
+	}
+}

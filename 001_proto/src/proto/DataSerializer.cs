@@ -1,0 +1,1015 @@
+using System.Collections.Generic;
+namespace proto
+{
+  namespace serializer
+  {
+    public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
+    {
+      /// <summary>
+      /// Fills a C2G_USER_DATA_ACK from a protobuf stream, creating it only if the caller passes
+      /// null; otherwise fields are merged into the existing object. Scalar fields are overwritten
+      /// by the last value read, list fields are appended to, and nested messages are merged via
+      /// the matching Read overload. The method never returns null, even for an empty stream.
+      /// </summary>
+      private static global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK Read(global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK instance, ProtoBuf.ProtoReader source)
+      {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop
+        // ends at the right boundary whether this call reads a top-level message or one nested
+        // inside another.
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+          switch (fieldNumber)
+          {
+            case 1:
+              {
+                // The object is created lazily on the first field so that a caller-supplied
+                // instance is reused; the same guard repeats in every case because any field may
+                // arrive first.
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  // NoteObject registers the new instance with the reader before any nested reads,
+                  // so reference-tracked data later in the stream can resolve to this object.
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Field 1 is read as an unsigned 16-bit value; a wire value outside 0..65535 will
+                // not fit in Result.
+                instance.Result = source.ReadUInt16();
+                break;
+              }
+            case 2:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Passing the current UserData lets the nested Read merge into it; if it is null,
+                // that overload is expected to create a new object.
+                var tmp = instance.UserData;
+                // StartSubItem limits the reader to the length-prefixed nested message; it must be
+                // paired with EndSubItem using the same token, or the reader's position and depth
+                // go out of step for every later field.
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                // The result is assigned back because the nested Read may have created a new
+                // object instead of filling the existing one.
+                instance.UserData = obj;
+                break;
+              }
+            case 3:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Repeated field: items already in the list are kept and new ones are appended, so
+                // reading twice into the same instance doubles the entries unless the list is
+                // cleared first.
+                var tmp = instance.DestinyTowerList;
+                // orig records whether a list existed before, so the property setter runs only
+                // when a new list had to be created.
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SDestinyTower>();
+                // The current field number is remembered so the do/while below keeps consuming
+                // consecutive entries with the same tag in a single pass.
+                int arrayField = source.FieldNumber;
+                // A do/while is used because the header for the first element has already been
+                // read by the outer loop; the body must run at least once before
+                // TryReadFieldHeader is checked.
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SDestinyTower> list = tmp;
+                  // element starts as default, so each nested Read creates a fresh object instead
+                  // of reusing a previous entry.
+                  global::ServerNet.Protocol.Tcp.SDestinyTower element = default(global::ServerNet.Protocol.Tcp.SDestinyTower);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                // An existing list was modified in place and needs no reassignment; only a newly
+                // created list is stored.
+                if(orig != tmp)
+                  instance.DestinyTowerList = tmp;
+                break;
+              }
+            case 4:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same append-and-merge pattern as field 3; entries from the stream are added
+                // after any already in DungeonDataList.
+                var tmp = instance.DungeonDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SClearDungoenData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SClearDungoenData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SClearDungoenData element = default(global::ServerNet.Protocol.Tcp.SClearDungoenData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.DungeonDataList = tmp;
+                break;
+              }
+            case 5:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to ItemCollectionList.
+                var tmp = instance.ItemCollectionList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SItemCollection>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SItemCollection> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SItemCollection element = default(global::ServerNet.Protocol.Tcp.SItemCollection);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.ItemCollectionList = tmp;
+                break;
+              }
+            case 6:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to SoldierCollectionList.
+                var tmp = instance.SoldierCollectionList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SSoldierCollection>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SSoldierCollection> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SSoldierCollection element = default(global::ServerNet.Protocol.Tcp.SSoldierCollection);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.SoldierCollectionList = tmp;
+                break;
+              }
+            case 7:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to AchievementList.
+                var tmp = instance.AchievementList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SAchievement>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SAchievement> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SAchievement element = default(global::ServerNet.Protocol.Tcp.SAchievement);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.AchievementList = tmp;
+                break;
+              }
+            case 8:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // BclHelpers.ReadDateTime reads protobuf-net's own DateTime encoding, a nested
+                // scaled time span, not a plain integer timestamp; the writer must use the same
+                // encoding.
+                instance.ServerTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 9:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to RequestFriendList.
+                var tmp = instance.RequestFriendList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SRequestFriend>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SRequestFriend> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SRequestFriend element = default(global::ServerNet.Protocol.Tcp.SRequestFriend);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.RequestFriendList = tmp;
+                break;
+              }
+            case 10:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to AcceptFriendList.
+                var tmp = instance.AcceptFriendList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SAcceptFriend>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SAcceptFriend> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SAcceptFriend element = default(global::ServerNet.Protocol.Tcp.SAcceptFriend);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.AcceptFriendList = tmp;
+                break;
+              }
+            case 11:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing SiegeDefenceData, as with field 2.
+                var tmp = instance.SiegeDefenceData;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.SiegeDefenceData = obj;
+                break;
+              }
+            case 12:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing ArenaDefenceData, as with field 2.
+                var tmp = instance.ArenaDefenceData;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.ArenaDefenceData = obj;
+                break;
+              }
+            case 13:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to MailBoxDataList.
+                var tmp = instance.MailBoxDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SMailBox>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SMailBox> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SMailBox element = default(global::ServerNet.Protocol.Tcp.SMailBox);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.MailBoxDataList = tmp;
+                break;
+              }
+            case 14:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to KeyDataList.
+                var tmp = instance.KeyDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SKeyData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SKeyData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SKeyData element = default(global::ServerNet.Protocol.Tcp.SKeyData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.KeyDataList = tmp;
+                break;
+              }
+            case 15:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Read as a signed byte, so only values -128..127 fit this count.
+                instance.Siege_MatchCount = source.ReadSByte();
+                break;
+              }
+            case 16:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Signed-byte read as for field 15; the range is -128..127.
+                instance.Arena_MatchCount = source.ReadSByte();
+                break;
+              }
+            case 17:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to ShopList.
+                var tmp = instance.ShopList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SShopData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SShopData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SShopData element = default(global::ServerNet.Protocol.Tcp.SShopData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.ShopList = tmp;
+                break;
+              }
+            case 18:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to RecommendFriendList.
+                var tmp = instance.RecommendFriendList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SRecommendFriend>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SRecommendFriend> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SRecommendFriend element = default(global::ServerNet.Protocol.Tcp.SRecommendFriend);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.RecommendFriendList = tmp;
+                break;
+              }
+            case 19:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.DeleteCount = source.ReadInt32();
+                break;
+              }
+            case 20:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.Friend_Request_Count = source.ReadInt32();
+                break;
+              }
+            case 21:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.Friend_Count = source.ReadInt32();
+                break;
+              }
+            case 22:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Signed-byte read; the range is -128..127.
+                instance.Arena_AtkCount = source.ReadSByte();
+                break;
+              }
+            case 23:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.Arena_AtkStartTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 24:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to SiegeAtkWeaponList.
+                var tmp = instance.SiegeAtkWeaponList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon element = default(global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.SiegeAtkWeaponList = tmp;
+                break;
+              }
+            case 25:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to SiegeDefWeaponList.
+                var tmp = instance.SiegeDefWeaponList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SSiegeDefWeapon>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SSiegeDefWeapon> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SSiegeDefWeapon element = default(global::ServerNet.Protocol.Tcp.SSiegeDefWeapon);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.SiegeDefWeaponList = tmp;
+                break;
+              }
+            case 26:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing StarData, as with field 2.
+                var tmp = instance.StarData;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.StarData = obj;
+                break;
+              }
+            case 27:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to StarConditionList.
+                var tmp = instance.StarConditionList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SStarCondition>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SStarCondition> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SStarCondition element = default(global::ServerNet.Protocol.Tcp.SStarCondition);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.StarConditionList = tmp;
+                break;
+              }
+            case 28:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.StarInitTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 29:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing PanterData, as with field 2.
+                var tmp = instance.PanterData;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.PanterData = obj;
+                break;
+              }
+            case 30:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.Siege_AtkCount = source.ReadInt32();
+                break;
+              }
+            case 31:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.MonthPaymentDay = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 32:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // This field is a nested message with its own Read overload, not a DateTime read
+                // via BclHelpers.
+                var tmp = instance.TR_AccessTime;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.TR_AccessTime = obj;
+                break;
+              }
+            case 33:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing Tr_KeyReward, as with field 2.
+                var tmp = instance.Tr_KeyReward;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.Tr_KeyReward = obj;
+                break;
+              }
+            case 34:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing ShopTimeBuy, as with field 2.
+                var tmp = instance.ShopTimeBuy;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.ShopTimeBuy = obj;
+                break;
+              }
+            case 35:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.NextDefaultTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 36:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to SoldierDataList.
+                var tmp = instance.SoldierDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SSoldierData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SSoldierData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SSoldierData element = default(global::ServerNet.Protocol.Tcp.SSoldierData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.SoldierDataList = tmp;
+                break;
+              }
+            case 37:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to ItemDataList.
+                var tmp = instance.ItemDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SItemData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SItemData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SItemData element = default(global::ServerNet.Protocol.Tcp.SItemData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.ItemDataList = tmp;
+                break;
+              }
+            case 38:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to MaterialItemDataList.
+                var tmp = instance.MaterialItemDataList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SMaterialItemData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SMaterialItemData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SMaterialItemData element = default(global::ServerNet.Protocol.Tcp.SMaterialItemData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.MaterialItemDataList = tmp;
+                break;
+              }
+            case 39:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to QuestList.
+                var tmp = instance.QuestList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SQuest>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SQuest> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SQuest element = default(global::ServerNet.Protocol.Tcp.SQuest);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.QuestList = tmp;
+                break;
+              }
+            case 40:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.HellInitSpend = source.ReadInt32();
+                break;
+              }
+            case 41:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.HellInitCount = source.ReadInt32();
+                break;
+              }
+            case 42:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.ExpPortionEndTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 43:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.CaratAccrue = source.ReadInt32();
+                break;
+              }
+            case 44:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // The only 64-bit integer in this message; narrowing it to int would need a
+                // writer-side change too.
+                instance.Carat_Reward = source.ReadInt64();
+                break;
+              }
+            case 45:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Nested message merged into any existing GuildInfo, as with field 2.
+                var tmp = instance.GuildInfo;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var obj = Read(tmp, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                instance.GuildInfo = obj;
+                break;
+              }
+            case 46:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to GuildMemberList.
+                var tmp = instance.GuildMemberList;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.SGuildMember>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.SGuildMember> list = tmp;
+                  global::ServerNet.Protocol.Tcp.SGuildMember element = default(global::ServerNet.Protocol.Tcp.SGuildMember);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.GuildMemberList = tmp;
+                break;
+              }
+            case 47:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                instance.EXPPackageCount = source.ReadInt32();
+                break;
+              }
+            case 48:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.NextSiegeTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 49:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to ArenaDefenceData_Soldier.
+                var tmp = instance.ArenaDefenceData_Soldier;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.Defence_SoldierData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.Defence_SoldierData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.Defence_SoldierData element = default(global::ServerNet.Protocol.Tcp.Defence_SoldierData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.ArenaDefenceData_Soldier = tmp;
+                break;
+              }
+            case 50:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Same repeated-field pattern as field 3, appending to ArenaDefenceData_Item.
+                var tmp = instance.ArenaDefenceData_Item;
+                var orig = tmp;
+                if(tmp == null)
+                  tmp = new List<global::ServerNet.Protocol.Tcp.Defence_SoldierItemData>();
+                int arrayField = source.FieldNumber;
+                do
+                {
+                  List<global::ServerNet.Protocol.Tcp.Defence_SoldierItemData> list = tmp;
+                  global::ServerNet.Protocol.Tcp.Defence_SoldierItemData element = default(global::ServerNet.Protocol.Tcp.Defence_SoldierItemData);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var value = Read(element, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(value);
+                }
+                while (source.TryReadFieldHeader(arrayField));
+                if(orig != tmp)
+                  instance.ArenaDefenceData_Item = tmp;
+                break;
+              }
+            case 51:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // DateTime in protobuf-net's BCL encoding, as for field 8.
+                instance.NextArenaTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break;
+              }
+            case 52:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                // Signed-byte read; the range is -128..127.
+                instance.CheckWeek = source.ReadSByte();
+                break;
+              }
+            // Unknown field numbers are skipped by wire type rather than failing, so a newer
+            // server can add fields without breaking this reader; their data is discarded.
+            default:
+              {
+                if(instance == null)
+                {
+                  instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                source.SkipField();
+                break;
+              }
+          }
+        }
+        // Covers an empty message with no fields, so callers always get a non-null object even
+        // when nothing was read.
+        if(instance == null)
+        {
+          instance = new global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK();
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+      }
+    }
+  }
+}
