@@ -18,11 +18,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     // Numeric fields equal to zero are left out of the stream, so a reader that never sees the
     // field keeps whatever value the target object already held, not necessarily zero.
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.account_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.account_pk, dest);
     }
     // A null nickname writes nothing, while an empty string writes a header with length zero; the
@@ -32,65 +32,65 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteString(obj.nickname, dest);
     }
     if (obj.level != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.level, dest);
     }
     if (obj.exp != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.exp, dest);
     }
     if (obj.cash != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.cash, dest);
     }
     if (obj.buycash != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.buycash, dest);
     }
     if (obj.gold != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.gold, dest);
     }
     if (obj.honor != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.honor, dest);
     }
     if (obj.tutorial != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
       // WriteSByte encodes negatives as varints, so a value of -1 takes ten bytes on the wire
       // rather than one.
       ProtoBuf.ProtoWriter.WriteSByte(obj.tutorial, dest);
     }
     if (obj.item_inven != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt16(obj.item_inven, dest);
     }
     if (obj.mercenary_inven != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt16(obj.mercenary_inven, dest);
     }
     if (obj.leadersoldier_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.leadersoldier_pk, dest);
     }
     if (obj.leadersoldier_enchant != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.leadersoldier_enchant, dest);
     }
     if (obj.leadersoldier_level != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.leadersoldier_level, dest);
     }
     if (obj.leadersoldier_code != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.leadersoldier_code, dest);
     }
     if (obj.town_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.town_pk, dest);
     }
     if (obj.last_clear_dungeon != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.last_clear_dungeon, dest);
     }
     // DateTime fields are always written, even at their default value, because there is no zero
@@ -102,67 +102,67 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
     ProtoBuf.BclHelpers.WriteDateTime(obj.last_townout_time, dest);
     if (obj.boardlevel_atk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.boardlevel_atk, dest);
     }
     if (obj.boardlevel_def != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.boardlevel_def, dest);
     }
     if (obj.boardlevel_ave != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.boardlevel_ave, dest);
     }
     if (obj.vip_level != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.vip_level, dest);
     }
     if (obj.vip_exp != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.vip_exp, dest);
     }
     if (obj.globalskillpoint != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.globalskillpoint, dest);
     }
     if (obj.premiumcode != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.premiumcode, dest);
     }
     if (obj.dailybot != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.dailybot, dest);
     }
     if (obj.review != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteByte(obj.review, dest);
     }
     if (obj.accesssec != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.accesssec, dest);
     }
     if (obj.sidetutorial != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.sidetutorial, dest);
     }
     if (obj.arena_medal != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.arena_medal, dest);
     }
     if (obj.siege_trophy != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.siege_trophy, dest);
     }
     if (obj.lunalight != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.lunalight, dest);
     }
     if (obj.DG_Ticket != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.DG_Ticket, dest);
     }
     if (obj.mileage != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.mileage, dest);
     }
     // Field 38 comes after 37 so the output keeps ascending field order; readers here accept any
@@ -263,15 +263,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SDestinyTower obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.tower_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.tower_pk, dest);
     }
     if (obj.mapid != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.mapid, dest);
     }
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
@@ -309,28 +309,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SClearDungoenData obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.dungeon_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.dungeon_pk, dest);
     }
     if (obj.mapid != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.mapid, dest);
     }
     if (obj.star != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.star, dest);
     }
     if (obj.clearcount != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.clearcount, dest);
     }
     // cleartimetick is an Int16, so any value above 32767 cannot be represented in this field.
     if (obj.cleartimetick != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt16(obj.cleartimetick, dest);
     }
     // cleartime is written unconditionally, so every dungeon record carries at least this field.
@@ -373,15 +373,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SItemCollection obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.collection_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.collection_pk, dest);
     }
     if (obj.Itemcode != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.Itemcode, dest);
     }
   }
@@ -411,19 +411,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SSoldierCollection obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.collection_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.collection_pk, dest);
     }
     if (obj.soldiercode != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.soldiercode, dest);
     }
     if (obj.statelevel != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.statelevel, dest);
     }
   }
@@ -455,23 +455,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SAchievement obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.user_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.user_pk, dest);
     }
     if (obj.achievement_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.achievement_pk, dest);
     }
     if (obj.achievement_code != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.achievement_code, dest);
     }
     if (obj.now_count != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.now_count, dest);
     }
     if (obj.achievement_state != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.achievement_state, dest);
     }
   }
@@ -504,11 +504,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(SRequestFriend obj, ProtoBuf.ProtoWriter dest)
   {
     if (obj.requestuser_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.requestuser_pk, dest);
     }
     if (obj.touser_pk != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(obj.touser_pk, dest);
     }
     // requesttime sits between the numeric ids and the nickname, so it is written here rather than
@@ -522,19 +522,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteString(obj.otheruser_nickname, dest);
     }
     if (obj.otheruser_level != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.otheruser_level, dest);
     }
     if (obj.otheruser_leadersoldier_code != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.otheruser_leadersoldier_code, dest);
     }
     if (obj.otheruser_leadersoldier_level != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(obj.otheruser_leadersoldier_level, dest);
     }
     if (obj.otheruser_leadersoldier_enchant != 0) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteSByte(obj.otheruser_leadersoldier_enchant, dest);
     }
     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);

@@ -79,7 +79,7 @@ public sealed partial class DataSerializer : TypeModel
     /// object throws InvalidCastException. A key with no case writes nothing and raises no error,
     /// so adding a type needs a case here, in Deserialize and in knownTypes under the same number.
     /// </summary>
-    protected internal override void Serialize(int k, object o, ProtoWriter w)
+    protected override void Serialize(int k, object o, ProtoWriter w)
     {
         switch (k)
         {
@@ -195,7 +195,7 @@ public sealed partial class DataSerializer : TypeModel
     /// rather than assume o was filled in place. An unknown key returns null without reading, which
     /// leaves the reader's position unchanged.
     /// </summary>
-    protected internal override object Deserialize(int k, object o, ProtoReader r)
+    protected override object Deserialize(int k, object o, ProtoReader r)
     {
         switch (k)
         {
@@ -562,5 +562,377 @@ public sealed partial class DataSerializer : TypeModel
         if (o != null)
             return Read((ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_REQ)o, r);
         return Read(default(ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_REQ), r);
+    }
+    internal static object _42(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_ACK), r);
+    }
+    internal static object _43(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_ARENA_ENTER_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_ARENA_ENTER_REQ), r);
+    }
+    internal static object _44(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_ARENA_ENTER_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_ARENA_ENTER_ACK), r);
+    }
+    internal static object _45(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_ARENA_BATTLEEND_NTF)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_ARENA_BATTLEEND_NTF), r);
+    }
+    internal static object _46(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_ATTENDANCE_CHECK_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_ATTENDANCE_CHECK_ACK), r);
+    }
+    internal static object _47(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHAT_CHANNEL_SETTING_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHAT_CHANNEL_SETTING_REQ), r);
+    }
+    internal static object _48(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHAT_CHANNEL_SETTING_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHAT_CHANNEL_SETTING_ACK), r);
+    }
+    internal static object _49(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHAT_MESSAGE_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHAT_MESSAGE_REQ), r);
+    }
+    internal static object _50(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHAT_MESSAGE_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHAT_MESSAGE_ACK), r);
+    }
+    internal static object _51(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_SYSTEM_MESSAGE_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_SYSTEM_MESSAGE_ACK), r);
+    }
+    internal static object _52(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_REVIEW_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_REVIEW_REQ), r);
+    }
+    internal static object _53(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_REVIEW_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_REVIEW_ACK), r);
+    }
+    internal static object _54(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_REQ), r);
+    }
+    internal static object _55(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_ACK), r);
+    }
+    internal static object _56(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_ITEM_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_ITEM_REQ), r);
+    }
+    internal static object _57(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_ITEM_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_ITEM_ACK), r);
+    }
+    internal static object _58(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_MONEY_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_MONEY_REQ), r);
+    }
+    internal static object _59(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_MONEY_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_MONEY_ACK), r);
+    }
+    internal static object _60(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_ACHIEVEMENT_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_ACHIEVEMENT_REQ), r);
+    }
+    internal static object _61(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_ACHIEVEMENT_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_ACHIEVEMENT_ACK), r);
+    }
+    internal static object _62(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_LEVEL_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_LEVEL_REQ), r);
+    }
+    internal static object _63(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_LEVEL_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_LEVEL_ACK), r);
+    }
+    internal static object _64(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_DUNGEON_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_DUNGEON_REQ), r);
+    }
+    internal static object _65(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_DUNGEON_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_DUNGEON_ACK), r);
+    }
+    internal static object _66(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_VIP_LEVEL_REQ)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_VIP_LEVEL_REQ), r);
+    }
+    internal static object _67(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.C2G_CHEAT_VIP_LEVEL_ACK)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_VIP_LEVEL_ACK), r);
+    }
+    internal static object _68(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SSoldierData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SSoldierData), r);
+    }
+    internal static object _69(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SItemData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SItemData), r);
+    }
+    internal static object _70(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SUserData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SUserData), r);
+    }
+    internal static object _71(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SDestinyTower)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SDestinyTower), r);
+    }
+    internal static object _72(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SClearDungoenData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SClearDungoenData), r);
+    }
+    internal static object _73(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SItemCollection)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SItemCollection), r);
+    }
+    internal static object _74(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SSoldierCollection)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SSoldierCollection), r);
+    }
+    internal static object _75(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SAchievement)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SAchievement), r);
+    }
+    internal static object _76(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SRequestFriend)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SRequestFriend), r);
+    }
+    internal static object _77(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SAcceptFriend)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SAcceptFriend), r);
+    }
+    internal static object _78(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SiegeDefence)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SiegeDefence), r);
+    }
+    internal static object _79(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.ArenaDefence)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.ArenaDefence), r);
+    }
+    internal static object _80(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SMailBox)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SMailBox), r);
+    }
+    internal static object _81(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SKeyData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SKeyData), r);
+    }
+    internal static object _82(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SShopData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SShopData), r);
+    }
+    internal static object _83(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SRecommendFriend)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SRecommendFriend), r);
+    }
+    internal static object _84(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SSiegeAtkWeapon)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SSiegeAtkWeapon), r);
+    }
+    internal static object _85(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SSiegeDefWeapon)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SSiegeDefWeapon), r);
+    }
+    internal static object _86(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SStar)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SStar), r);
+    }
+    internal static object _87(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SStarCondition)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SStarCondition), r);
+    }
+    internal static object _88(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SPanterData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SPanterData), r);
+    }
+    internal static object _89(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.STR_AccessTime)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.STR_AccessTime), r);
+    }
+    internal static object _90(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.STR_KeyReward)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.STR_KeyReward), r);
+    }
+    internal static object _91(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SShopTimeBuy)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SShopTimeBuy), r);
+    }
+    internal static object _92(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SMaterialItemData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SMaterialItemData), r);
+    }
+    internal static object _93(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SQuest)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SQuest), r);
+    }
+    internal static object _94(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SGuild)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SGuild), r);
+    }
+    internal static object _95(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SGuildMember)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SGuildMember), r);
+    }
+    internal static object _96(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.Defence_SoldierData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.Defence_SoldierData), r);
+    }
+    internal static object _97(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.Defence_SoldierItemData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.Defence_SoldierItemData), r);
+    }
+    internal static object _98(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.ArenaData)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.ArenaData), r);
+    }
+    internal static object _99(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SClientCorrect)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SClientCorrect), r);
+    }
+    internal static object _100(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SArenaBattleRecord)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SArenaBattleRecord), r);
+    }
+    internal static object _101(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SAttendance)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SAttendance), r);
+    }
+    internal static object _102(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ServerNet.Protocol.Tcp.SSiegeWeapon)o, r);
+        return Read(default(ServerNet.Protocol.Tcp.SSiegeWeapon), r);
+    }
+    internal static object _103(object o, ProtoReader r)
+    {
+        if (o != null)
+            return Read((ArenaInvadeState)o, r);
+        return Read(default(ArenaInvadeState), r);
     }
 }

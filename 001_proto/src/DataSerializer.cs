@@ -11,6 +11,117 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static readonly Dictionary<Type, int> knownTypes;
 
+	static DataSerializer()
+	{
+		knownTypes = new Dictionary<Type, int>
+		{
+			{ typeof(C2G_ACCOUNT_LOGIN_REQ), 0 },
+			{ typeof(C2G_ACCOUNT_LOGIN_ACK), 1 },
+			{ typeof(C2G_USER_TUTORIAL_REQ), 2 },
+			{ typeof(C2G_USER_TUTORIAL_ACK), 3 },
+			{ typeof(C2G_USER_CREATE_REQ), 4 },
+			{ typeof(C2G_USER_CREATE_ACK), 5 },
+			{ typeof(C2G_USER_DATA_REQ), 6 },
+			{ typeof(C2G_USER_DATA_ACK), 7 },
+			{ typeof(C2G_USER_DATA_ACK1), 8 },
+			{ typeof(C2G_USER_DATA_ACK2), 9 },
+			{ typeof(C2G_USER_DATA_ACK3), 10 },
+			{ typeof(C2G_USER_DATA_ACK4), 11 },
+			{ typeof(C2G_USER_DATA_ACK5), 12 },
+			{ typeof(C2G_KEY_LOAD_ACK), 13 },
+			{ typeof(C2G_SERVER_HEARTBEAT_REQ), 14 },
+			{ typeof(C2G_SERVER_HEARTBEAT_ACK), 15 },
+			{ typeof(C2G_BOARD_LEVELUP_REQ), 16 },
+			{ typeof(C2G_BOARD_LEVELUP_ACK), 17 },
+			{ typeof(C2G_SERVER_TIME_REQ), 18 },
+			{ typeof(C2G_SERVER_TIME_ACK), 19 },
+			{ typeof(C2G_VIP_LEVELUP_ACK), 20 },
+			{ typeof(C2G_ACCOUNT_KICKOUT_ACK), 21 },
+			{ typeof(C2G_SERVER_VERSION_REQ), 22 },
+			{ typeof(C2G_SERVER_VERSION_ACK), 23 },
+			{ typeof(C2G_ACCOUNT_INTERLOCK_REQ), 24 },
+			{ typeof(C2G_ACCOUNT_INTERLOCK_ACK), 25 },
+			{ typeof(C2G_CLIENT_REPORT_REQ), 26 },
+			{ typeof(C2G_CLIENT_REPORT_ACK), 27 },
+			{ typeof(C2G_UPDATE_ACHIEVEMEN_ACK), 28 },
+			{ typeof(C2G_ACHIEVEMENT_REWARD_REQ), 29 },
+			{ typeof(C2G_ACHIEVEMENT_REWARD_ACK), 30 },
+			{ typeof(C2G_ARENA_BOARDCHANGE_REQ), 31 },
+			{ typeof(C2G_ARENA_BOARDCHANGE_ACK), 32 },
+			{ typeof(C2G_ARENA_FIND_REQ), 33 },
+			{ typeof(C2G_ARENA_FIND_ACK), 34 },
+			{ typeof(C2G_ARENA_BATTLESTART_REQ), 35 },
+			{ typeof(C2G_ARENA_BATTLESTART_ACK), 36 },
+			{ typeof(C2G_ARENA_BATTLEEND_REQ), 37 },
+			{ typeof(C2G_ARENA_BATTLEEND_ACK), 38 },
+			{ typeof(C2G_ARENA_RANKING_REQ), 39 },
+			{ typeof(C2G_ARENA_RANKING_ACK), 40 },
+			{ typeof(C2G_ARENA_BATTLERECORD_REQ), 41 },
+			{ typeof(C2G_ARENA_BATTLERECORD_ACK), 42 },
+			{ typeof(C2G_ARENA_ENTER_REQ), 43 },
+			{ typeof(C2G_ARENA_ENTER_ACK), 44 },
+			{ typeof(C2G_ARENA_BATTLEEND_NTF), 45 },
+			{ typeof(C2G_ATTENDANCE_CHECK_ACK), 46 },
+			{ typeof(C2G_CHAT_CHANNEL_SETTING_REQ), 47 },
+			{ typeof(C2G_CHAT_CHANNEL_SETTING_ACK), 48 },
+			{ typeof(C2G_CHAT_MESSAGE_REQ), 49 },
+			{ typeof(C2G_CHAT_MESSAGE_ACK), 50 },
+			{ typeof(C2G_SYSTEM_MESSAGE_ACK), 51 },
+			{ typeof(C2G_REVIEW_REQ), 52 },
+			{ typeof(C2G_REVIEW_ACK), 53 },
+			{ typeof(C2G_CHEAT_SOLDIER_REQ), 54 },
+			{ typeof(C2G_CHEAT_SOLDIER_ACK), 55 },
+			{ typeof(C2G_CHEAT_ITEM_REQ), 56 },
+			{ typeof(C2G_CHEAT_ITEM_ACK), 57 },
+			{ typeof(C2G_CHEAT_MONEY_REQ), 58 },
+			{ typeof(C2G_CHEAT_MONEY_ACK), 59 },
+			{ typeof(C2G_CHEAT_ACHIEVEMENT_REQ), 60 },
+			{ typeof(C2G_CHEAT_ACHIEVEMENT_ACK), 61 },
+			{ typeof(C2G_CHEAT_LEVEL_REQ), 62 },
+			{ typeof(C2G_CHEAT_LEVEL_ACK), 63 },
+			{ typeof(C2G_CHEAT_DUNGEON_REQ), 64 },
+			{ typeof(C2G_CHEAT_DUNGEON_ACK), 65 },
+			{ typeof(C2G_CHEAT_VIP_LEVEL_REQ), 66 },
+			{ typeof(C2G_CHEAT_VIP_LEVEL_ACK), 67 },
+			{ typeof(SSoldierData), 68 },
+			{ typeof(SItemData), 69 },
+			{ typeof(SUserData), 70 },
+			{ typeof(SDestinyTower), 71 },
+			{ typeof(SClearDungoenData), 72 },
+			{ typeof(SItemCollection), 73 },
+			{ typeof(SSoldierCollection), 74 },
+			{ typeof(SAchievement), 75 },
+			{ typeof(SRequestFriend), 76 },
+			{ typeof(SAcceptFriend), 77 },
+			{ typeof(SiegeDefence), 78 },
+			{ typeof(ArenaDefence), 79 },
+			{ typeof(SMailBox), 80 },
+			{ typeof(SKeyData), 81 },
+			{ typeof(SShopData), 82 },
+			{ typeof(SRecommendFriend), 83 },
+			{ typeof(SSiegeAtkWeapon), 84 },
+			{ typeof(SSiegeDefWeapon), 85 },
+			{ typeof(SStar), 86 },
+			{ typeof(SStarCondition), 87 },
+			{ typeof(SPanterData), 88 },
+			{ typeof(STR_AccessTime), 89 },
+			{ typeof(STR_KeyReward), 90 },
+			{ typeof(SShopTimeBuy), 91 },
+			{ typeof(SMaterialItemData), 92 },
+			{ typeof(SQuest), 93 },
+			{ typeof(SGuild), 94 },
+			{ typeof(SGuildMember), 95 },
+			{ typeof(Defence_SoldierData), 96 },
+			{ typeof(Defence_SoldierItemData), 97 },
+			{ typeof(ArenaData), 98 },
+			{ typeof(SClientCorrect), 99 },
+			{ typeof(SArenaBattleRecord), 100 },
+			{ typeof(SAttendance), 101 },
+			{ typeof(SSiegeWeapon), 102 },
+			{ typeof(ArenaInvadeState), 103 },
+		};
+	}
+
 	/// <summary>
 	/// Fields equal to their default (0 or null) are not written at all, so Read leaves such
 	/// members at whatever value the passed-in object already holds. Field numbers here must stay
@@ -573,5 +684,20 @@ public sealed partial class DataSerializer : TypeModel
 			b.SkipField();
 		}
 		return a;
+	}
+
+	// The records with no named member hold no field, so every field that arrives is skipped.
+	internal static T Read<T>(T a, ProtoReader b) where T : struct
+	{
+		while (b.ReadFieldHeader() > 0)
+		{
+			b.SkipField();
+		}
+		return a;
+	}
+
+	// The records with no named member hold no field, so nothing is written.
+	internal static void Write<T>(T a, ProtoWriter b) where T : struct
+	{
 	}
 }

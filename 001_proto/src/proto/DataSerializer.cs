@@ -1,10 +1,365 @@
 using System.Collections.Generic;
-namespace proto
-{
-  namespace serializer
-  {
     public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
+      /// <summary>
+      /// Writes a C2G_USER_DATA_ACK as the mirror of its Read: zero numbers and null lists are left
+      /// out, DateTimes are always written, and each nested record and each list entry goes inside its
+      /// own StartSubItem/EndSubItem.
+      /// </summary>
+      private static void Write(global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK instance, ProtoBuf.ProtoWriter dest)
+      {
+        if(instance.Result != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteUInt16(instance.Result, dest);
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.UserData, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.DestinyTowerList != null)
+        {
+          foreach(var element in instance.DestinyTowerList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.DungeonDataList != null)
+        {
+          foreach(var element in instance.DungeonDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.ItemCollectionList != null)
+        {
+          foreach(var element in instance.ItemCollectionList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.SoldierCollectionList != null)
+        {
+          foreach(var element in instance.SoldierCollectionList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.AchievementList != null)
+        {
+          foreach(var element in instance.AchievementList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.ServerTime, dest);
+        if(instance.RequestFriendList != null)
+        {
+          foreach(var element in instance.RequestFriendList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.AcceptFriendList != null)
+        {
+          foreach(var element in instance.AcceptFriendList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.SiegeDefenceData, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.ArenaDefenceData, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.MailBoxDataList != null)
+        {
+          foreach(var element in instance.MailBoxDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.KeyDataList != null)
+        {
+          foreach(var element in instance.KeyDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.Siege_MatchCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteSByte(instance.Siege_MatchCount, dest);
+        }
+        if(instance.Arena_MatchCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteSByte(instance.Arena_MatchCount, dest);
+        }
+        if(instance.ShopList != null)
+        {
+          foreach(var element in instance.ShopList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.RecommendFriendList != null)
+        {
+          foreach(var element in instance.RecommendFriendList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.DeleteCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.DeleteCount, dest);
+        }
+        if(instance.Friend_Request_Count != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.Friend_Request_Count, dest);
+        }
+        if(instance.Friend_Count != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.Friend_Count, dest);
+        }
+        if(instance.Arena_AtkCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteSByte(instance.Arena_AtkCount, dest);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.Arena_AtkStartTime, dest);
+        if(instance.SiegeAtkWeaponList != null)
+        {
+          foreach(var element in instance.SiegeAtkWeaponList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.SiegeDefWeaponList != null)
+        {
+          foreach(var element in instance.SiegeDefWeaponList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.StarData, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.StarConditionList != null)
+        {
+          foreach(var element in instance.StarConditionList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.StarInitTime, dest);
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.PanterData, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.Siege_AtkCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.Siege_AtkCount, dest);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.MonthPaymentDay, dest);
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.TR_AccessTime, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.Tr_KeyReward, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.ShopTimeBuy, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.NextDefaultTime, dest);
+        if(instance.SoldierDataList != null)
+        {
+          foreach(var element in instance.SoldierDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.ItemDataList != null)
+        {
+          foreach(var element in instance.ItemDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.MaterialItemDataList != null)
+        {
+          foreach(var element in instance.MaterialItemDataList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.QuestList != null)
+        {
+          foreach(var element in instance.QuestList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.HellInitSpend != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.HellInitSpend, dest);
+        }
+        if(instance.HellInitCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.HellInitCount, dest);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.ExpPortionEndTime, dest);
+        if(instance.CaratAccrue != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.CaratAccrue, dest);
+        }
+        if(instance.Carat_Reward != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(instance.Carat_Reward, dest);
+        }
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.String, dest);
+          var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+          Write(instance.GuildInfo, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.GuildMemberList != null)
+        {
+          foreach(var element in instance.GuildMemberList)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.EXPPackageCount != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(instance.EXPPackageCount, dest);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.NextSiegeTime, dest);
+        if(instance.ArenaDefenceData_Soldier != null)
+        {
+          foreach(var element in instance.ArenaDefenceData_Soldier)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        if(instance.ArenaDefenceData_Item != null)
+        {
+          foreach(var element in instance.ArenaDefenceData_Item)
+          {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(element, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+          }
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(instance.NextArenaTime, dest);
+        if(instance.CheckWeek != 0)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteSByte(instance.CheckWeek, dest);
+        }
+      }
+
       /// <summary>
       /// Fills a C2G_USER_DATA_ACK from a protobuf stream, creating it only if the caller passes
       /// null; otherwise fields are merged into the existing object. Scalar fields are overwritten
@@ -1011,5 +1366,3 @@ namespace proto
         return instance;
       }
     }
-  }
-}
