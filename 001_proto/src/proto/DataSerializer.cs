@@ -2,9 +2,9 @@ using System.Collections.Generic;
     public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
       /// <summary>
-      /// Writes a C2G_USER_DATA_ACK as the mirror of its Read: zero numbers and null lists are left
-      /// out, DateTimes are always written, and each nested record and each list entry goes inside its
-      /// own StartSubItem/EndSubItem.
+      /// Writes a C2G_USER_DATA_ACK as the mirror of its Read: zero numbers and null lists are
+      /// left out, DateTimes are always written, and each nested record and each list entry goes
+      /// inside its own StartSubItem/EndSubItem.
       /// </summary>
       private static void Write(global::ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK instance, ProtoBuf.ProtoWriter dest)
       {
