@@ -1,15 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-/// <summary>
-/// Whether an arena invasion is attacked or given up; DataSerializer fixes its wire values.
-/// </summary>
-public enum ArenaInvadeState
-{
-	Type_GiveUp,
-	Type_Attack,
-}
-
 namespace ServerNet.Protocol.Tcp
 {
 	// The messages and records of DataSerializer, with the members that its Read and Write methods
