@@ -129,80 +129,68 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(C2G_ACCOUNT_LOGIN_REQ a, ProtoWriter b)
 	{
-		sbyte account_Type = a.Account_Type;
 		// A zero Account_Type is omitted; the reader cannot tell it apart from a missing field.
-		if (account_Type != 0)
+		if (a.Account_Type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// The sbyte goes out as a varint, so a negative value takes more bytes than a positive
 			// one.
-			ProtoWriter.WriteSByte(account_Type, b);
+			ProtoWriter.WriteSByte(a.Account_Type, b);
 		}
-		string account = a.Account;
-		if (account != null)
+		if (a.Account != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(account, b);
+			ProtoWriter.WriteString(a.Account, b);
 		}
-		string authKey = a.AuthKey;
-		if (authKey != null)
+		if (a.AuthKey != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoWriter.WriteString(authKey, b);
+			ProtoWriter.WriteString(a.AuthKey, b);
 		}
-		string countryCode = a.CountryCode;
-		if (countryCode != null)
+		if (a.CountryCode != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(countryCode, b);
+			ProtoWriter.WriteString(a.CountryCode, b);
 		}
-		string modelName = a.ModelName;
-		if (modelName != null)
+		if (a.ModelName != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			ProtoWriter.WriteString(modelName, b);
+			ProtoWriter.WriteString(a.ModelName, b);
 		}
-		sbyte accessType = a.AccessType;
-		if (accessType != 0)
+		if (a.AccessType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteSByte(accessType, b);
+			ProtoWriter.WriteSByte(a.AccessType, b);
 		}
-		string ip = a.Ip;
-		if (ip != null)
+		if (a.Ip != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-			ProtoWriter.WriteString(ip, b);
+			ProtoWriter.WriteString(a.Ip, b);
 		}
-		string memory = a.Memory;
-		if (memory != null)
+		if (a.Memory != null)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-			ProtoWriter.WriteString(memory, b);
+			ProtoWriter.WriteString(a.Memory, b);
 		}
-		string cert = a.Cert;
-		if (cert != null)
+		if (a.Cert != null)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-			ProtoWriter.WriteString(cert, b);
+			ProtoWriter.WriteString(a.Cert, b);
 		}
-		string uDID = a.UDID;
-		if (uDID != null)
+		if (a.UDID != null)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-			ProtoWriter.WriteString(uDID, b);
+			ProtoWriter.WriteString(a.UDID, b);
 		}
-		string rooting = a.Rooting;
-		if (rooting != null)
+		if (a.Rooting != null)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-			ProtoWriter.WriteString(rooting, b);
+			ProtoWriter.WriteString(a.Rooting, b);
 		}
-		long size = a.Size;
-		if (size != 0L)
+		if (a.Size != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-			ProtoWriter.WriteInt64(size, b);
+			ProtoWriter.WriteInt64(a.Size, b);
 		}
 	}
 
@@ -220,8 +208,7 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				sbyte account_Type = b.ReadSByte();
-				a.Account_Type = account_Type;
+				a.Account_Type = b.ReadSByte();
 				continue;
 			}
 			if (fieldNumber == 2)
@@ -263,8 +250,7 @@ public sealed partial class DataSerializer : TypeModel
 			}
 			if (fieldNumber == 6)
 			{
-				sbyte accessType = b.ReadSByte();
-				a.AccessType = accessType;
+				a.AccessType = b.ReadSByte();
 				continue;
 			}
 			if (fieldNumber == 7)
@@ -314,8 +300,7 @@ public sealed partial class DataSerializer : TypeModel
 			}
 			if (fieldNumber == 12)
 			{
-				long size = b.ReadInt64();
-				a.Size = size;
+				a.Size = b.ReadInt64();
 				continue;
 			}
 			// Unknown field numbers are skipped rather than rejected, so a peer that sends extra
@@ -330,35 +315,30 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(C2G_ACCOUNT_LOGIN_ACK a, ProtoWriter b)
 	{
-		ushort result = a.Result;
-		if (result != 0)
+		if (a.Result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteUInt16(result, b);
+			ProtoWriter.WriteUInt16(a.Result, b);
 		}
-		byte userExist = a.UserExist;
-		if (userExist != 0)
+		if (a.UserExist != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteByte(userExist, b);
+			ProtoWriter.WriteByte(a.UserExist, b);
 		}
-		byte tutorial = a.Tutorial;
-		if (tutorial != 0)
+		if (a.Tutorial != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteByte(tutorial, b);
+			ProtoWriter.WriteByte(a.Tutorial, b);
 		}
-		string account = a.Account;
-		if (account != null)
+		if (a.Account != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(account, b);
+			ProtoWriter.WriteString(a.Account, b);
 		}
-		sbyte accessType = a.AccessType;
-		if (accessType != 0)
+		if (a.AccessType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteSByte(accessType, b);
+			ProtoWriter.WriteSByte(a.AccessType, b);
 		}
 	}
 
@@ -369,20 +349,17 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				ushort result = b.ReadUInt16();
-				a.Result = result;
+				a.Result = b.ReadUInt16();
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				byte userExist = b.ReadByte();
-				a.UserExist = userExist;
+				a.UserExist = b.ReadByte();
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				byte tutorial = b.ReadByte();
-				a.Tutorial = tutorial;
+				a.Tutorial = b.ReadByte();
 				continue;
 			}
 			if (fieldNumber == 4)
@@ -396,8 +373,7 @@ public sealed partial class DataSerializer : TypeModel
 			}
 			if (fieldNumber == 5)
 			{
-				sbyte accessType = b.ReadSByte();
-				a.AccessType = accessType;
+				a.AccessType = b.ReadSByte();
 				continue;
 			}
 			b.SkipField();
@@ -410,11 +386,10 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(C2G_USER_TUTORIAL_REQ a, ProtoWriter b)
 	{
-		long sideTutorial = a.SideTutorial;
-		if (sideTutorial != 0L)
+		if (a.SideTutorial != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt64(sideTutorial, b);
+			ProtoWriter.WriteInt64(a.SideTutorial, b);
 		}
 	}
 
@@ -425,8 +400,7 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				long sideTutorial = b.ReadInt64();
-				a.SideTutorial = sideTutorial;
+				a.SideTutorial = b.ReadInt64();
 				continue;
 			}
 			b.SkipField();
@@ -436,24 +410,21 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(C2G_USER_TUTORIAL_ACK a, ProtoWriter b)
 	{
-		ushort result = a.Result;
-		if (result != 0)
+		if (a.Result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteUInt16(result, b);
+			ProtoWriter.WriteUInt16(a.Result, b);
 		}
-		long sideTutorial = a.SideTutorial;
-		if (sideTutorial != 0L)
+		if (a.SideTutorial != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt64(sideTutorial, b);
+			ProtoWriter.WriteInt64(a.SideTutorial, b);
 		}
 		// A null list writes nothing, and so does an empty one; both read back as no change to the
 		// target's list.
-		List<SSoldierData> soldierData = a.SoldierData;
-		if (soldierData != null)
+		if (a.SoldierData != null)
 		{
-			foreach (SSoldierData item in soldierData)
+			foreach (SSoldierData item in a.SoldierData)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
 				// Each entry is written as its own length-prefixed block under field 3, so Read
@@ -465,15 +436,14 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, b);
 			}
 		}
-		List<SItemData> itemData = a.ItemData;
-		if (itemData != null)
+		if (a.ItemData != null)
 		{
-			foreach (SItemData item2 in itemData)
+			foreach (SItemData item in a.ItemData)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				SubItemToken token2 = ProtoWriter.StartSubItem(null, b);
-				Write(item2, b);
-				ProtoWriter.EndSubItem(token2, b);
+				SubItemToken token = ProtoWriter.StartSubItem(null, b);
+				Write(item, b);
+				ProtoWriter.EndSubItem(token, b);
 			}
 		}
 	}
@@ -489,74 +459,66 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				ushort result = b.ReadUInt16();
-				a.Result = result;
+				a.Result = b.ReadUInt16();
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				long sideTutorial = b.ReadInt64();
-				a.SideTutorial = sideTutorial;
+				a.SideTutorial = b.ReadInt64();
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
 				List<SSoldierData> list = a.SoldierData;
-				List<SSoldierData> list2 = list;
+				List<SSoldierData> original = list;
 				if (list == null)
 				{
 					list = new List<SSoldierData>();
 				}
 				// The field number is captured before the loop because the reader moves on to the
 				// next header as each entry is read.
-				int num = b.FieldNumber;
+				int listField = b.FieldNumber;
 				// Repeated entries arrive as consecutive fields with the same number;
 				// TryReadFieldHeader consumes each next header only while it matches, so the whole
 				// run is read in one pass and a later header is left for the outer loop.
 				do
 				{
-					SSoldierData item = default(SSoldierData);
-					SSoldierData sSoldierData = item;
 					// Reads exactly one length-prefixed element; EndSubItem checks the element was
 					// consumed to its declared length.
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					SSoldierData sSoldierData2 = Read(sSoldierData, b);
+					SSoldierData item = Read(default(SSoldierData), b);
 					ProtoReader.EndSubItem(token, b);
-					list.Add(sSoldierData2);
+					list.Add(item);
 				}
-				while (b.TryReadFieldHeader(num));
+				while (b.TryReadFieldHeader(listField));
 				// A list that was already on the message has been filled in place, so only a newly
 				// created list needs assigning back; this keeps the caller's list instance.
-				list2 = ((list2 == list) ? null : list);
-				if (list2 != null)
+				if (original != list)
 				{
-					a.SoldierData = list2;
+					a.SoldierData = list;
 				}
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				List<SItemData> list3 = a.ItemData;
-				List<SItemData> list4 = list3;
-				if (list3 == null)
+				List<SItemData> list = a.ItemData;
+				List<SItemData> original = list;
+				if (list == null)
 				{
-					list3 = new List<SItemData>();
+					list = new List<SItemData>();
 				}
-				int num2 = b.FieldNumber;
+				int listField = b.FieldNumber;
 				do
 				{
-					SItemData item2 = default(SItemData);
-					SItemData sItemData = item2;
-					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					SItemData sItemData2 = Read(sItemData, b);
-					ProtoReader.EndSubItem(token2, b);
-					list3.Add(sItemData2);
+					SubItemToken token = ProtoReader.StartSubItem(b);
+					SItemData item = Read(default(SItemData), b);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(item);
 				}
-				while (b.TryReadFieldHeader(num2));
-				list4 = ((list4 == list3) ? null : list3);
-				if (list4 != null)
+				while (b.TryReadFieldHeader(listField));
+				if (original != list)
 				{
-					a.ItemData = list4;
+					a.ItemData = list;
 				}
 				continue;
 			}
@@ -567,11 +529,10 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(C2G_USER_CREATE_REQ a, ProtoWriter b)
 	{
-		string nickName = a.NickName;
-		if (nickName != null)
+		if (a.NickName != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(nickName, b);
+			ProtoWriter.WriteString(a.NickName, b);
 		}
 	}
 
@@ -596,17 +557,15 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(C2G_USER_CREATE_ACK a, ProtoWriter b)
 	{
-		ushort result = a.Result;
-		if (result != 0)
+		if (a.Result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteUInt16(result, b);
+			ProtoWriter.WriteUInt16(a.Result, b);
 		}
-		byte check = a.Check;
-		if (check != 0)
+		if (a.Check != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteByte(check, b);
+			ProtoWriter.WriteByte(a.Check, b);
 		}
 	}
 
@@ -617,14 +576,12 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				ushort result = b.ReadUInt16();
-				a.Result = result;
+				a.Result = b.ReadUInt16();
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				byte check = b.ReadByte();
-				a.Check = check;
+				a.Check = b.ReadByte();
 				continue;
 			}
 			b.SkipField();
@@ -638,23 +595,20 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(C2G_USER_DATA_REQ a, ProtoWriter b)
 	{
-		byte type = a.Type;
-		if (type != 0)
+		if (a.Type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteByte(type, b);
+			ProtoWriter.WriteByte(a.Type, b);
 		}
-		int repeatCount = a.RepeatCount;
-		if (repeatCount != 0)
+		if (a.RepeatCount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(repeatCount, b);
+			ProtoWriter.WriteInt32(a.RepeatCount, b);
 		}
-		byte check = a.Check;
-		if (check != 0)
+		if (a.Check != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteByte(check, b);
+			ProtoWriter.WriteByte(a.Check, b);
 		}
 	}
 
@@ -665,20 +619,17 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				byte type = b.ReadByte();
-				a.Type = type;
+				a.Type = b.ReadByte();
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				int repeatCount = b.ReadInt32();
-				a.RepeatCount = repeatCount;
+				a.RepeatCount = b.ReadInt32();
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				byte check = b.ReadByte();
-				a.Check = check;
+				a.Check = b.ReadByte();
 				continue;
 			}
 			b.SkipField();
