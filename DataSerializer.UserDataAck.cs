@@ -402,12 +402,11 @@ using System.Collections.Generic;
                 }
                 // Passing the current UserData lets the nested Read merge into it; if it is null,
                 // that overload is expected to create a new object.
-                var tmp = instance.UserData;
                 // StartSubItem limits the reader to the length-prefixed nested message; it must be
                 // paired with EndSubItem using the same token, or the reader's position and depth
                 // go out of step for every later field.
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.UserData, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 // The result is assigned back because the nested Read may have created a new
                 // object instead of filling the existing one.
@@ -438,14 +437,13 @@ using System.Collections.Generic;
                 // TryReadFieldHeader is checked.
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SDestinyTower> list = tmp;
                   // element starts as default, so each nested Read creates a fresh object instead
                   // of reusing a previous entry.
                   global::ServerNet.Protocol.Tcp.SDestinyTower element = default(global::ServerNet.Protocol.Tcp.SDestinyTower);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 // An existing list was modified in place and needs no reassignment; only a newly
@@ -470,12 +468,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SClearDungoenData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SClearDungoenData element = default(global::ServerNet.Protocol.Tcp.SClearDungoenData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -497,12 +494,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SItemCollection> list = tmp;
                   global::ServerNet.Protocol.Tcp.SItemCollection element = default(global::ServerNet.Protocol.Tcp.SItemCollection);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -524,12 +520,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SSoldierCollection> list = tmp;
                   global::ServerNet.Protocol.Tcp.SSoldierCollection element = default(global::ServerNet.Protocol.Tcp.SSoldierCollection);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -551,12 +546,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SAchievement> list = tmp;
                   global::ServerNet.Protocol.Tcp.SAchievement element = default(global::ServerNet.Protocol.Tcp.SAchievement);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -591,12 +585,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SRequestFriend> list = tmp;
                   global::ServerNet.Protocol.Tcp.SRequestFriend element = default(global::ServerNet.Protocol.Tcp.SRequestFriend);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -618,12 +611,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SAcceptFriend> list = tmp;
                   global::ServerNet.Protocol.Tcp.SAcceptFriend element = default(global::ServerNet.Protocol.Tcp.SAcceptFriend);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -638,9 +630,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing SiegeDefenceData, as with field 2.
-                var tmp = instance.SiegeDefenceData;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.SiegeDefenceData, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.SiegeDefenceData = obj;
                 break;
@@ -653,9 +644,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing ArenaDefenceData, as with field 2.
-                var tmp = instance.ArenaDefenceData;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.ArenaDefenceData, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.ArenaDefenceData = obj;
                 break;
@@ -675,12 +665,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SMailBox> list = tmp;
                   global::ServerNet.Protocol.Tcp.SMailBox element = default(global::ServerNet.Protocol.Tcp.SMailBox);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -702,12 +691,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SKeyData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SKeyData element = default(global::ServerNet.Protocol.Tcp.SKeyData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -751,12 +739,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SShopData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SShopData element = default(global::ServerNet.Protocol.Tcp.SShopData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -778,12 +765,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SRecommendFriend> list = tmp;
                   global::ServerNet.Protocol.Tcp.SRecommendFriend element = default(global::ServerNet.Protocol.Tcp.SRecommendFriend);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -857,12 +843,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon> list = tmp;
                   global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon element = default(global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -884,12 +869,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SSiegeDefWeapon> list = tmp;
                   global::ServerNet.Protocol.Tcp.SSiegeDefWeapon element = default(global::ServerNet.Protocol.Tcp.SSiegeDefWeapon);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -904,9 +888,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing StarData, as with field 2.
-                var tmp = instance.StarData;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.StarData, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.StarData = obj;
                 break;
@@ -926,12 +909,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SStarCondition> list = tmp;
                   global::ServerNet.Protocol.Tcp.SStarCondition element = default(global::ServerNet.Protocol.Tcp.SStarCondition);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -957,9 +939,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing PanterData, as with field 2.
-                var tmp = instance.PanterData;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.PanterData, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.PanterData = obj;
                 break;
@@ -994,9 +975,8 @@ using System.Collections.Generic;
                 }
                 // This field is a nested message with its own Read overload, not a DateTime read
                 // via BclHelpers.
-                var tmp = instance.TR_AccessTime;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.TR_AccessTime, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.TR_AccessTime = obj;
                 break;
@@ -1009,9 +989,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing Tr_KeyReward, as with field 2.
-                var tmp = instance.Tr_KeyReward;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.Tr_KeyReward, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.Tr_KeyReward = obj;
                 break;
@@ -1024,9 +1003,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing ShopTimeBuy, as with field 2.
-                var tmp = instance.ShopTimeBuy;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.ShopTimeBuy, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.ShopTimeBuy = obj;
                 break;
@@ -1057,12 +1035,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SSoldierData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SSoldierData element = default(global::ServerNet.Protocol.Tcp.SSoldierData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1084,12 +1061,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SItemData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SItemData element = default(global::ServerNet.Protocol.Tcp.SItemData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1111,12 +1087,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SMaterialItemData> list = tmp;
                   global::ServerNet.Protocol.Tcp.SMaterialItemData element = default(global::ServerNet.Protocol.Tcp.SMaterialItemData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1138,12 +1113,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SQuest> list = tmp;
                   global::ServerNet.Protocol.Tcp.SQuest element = default(global::ServerNet.Protocol.Tcp.SQuest);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1211,9 +1185,8 @@ using System.Collections.Generic;
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Nested message merged into any existing GuildInfo, as with field 2.
-                var tmp = instance.GuildInfo;
                 var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                var obj = Read(tmp, source);
+                var obj = Read(instance.GuildInfo, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 instance.GuildInfo = obj;
                 break;
@@ -1233,12 +1206,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.SGuildMember> list = tmp;
                   global::ServerNet.Protocol.Tcp.SGuildMember element = default(global::ServerNet.Protocol.Tcp.SGuildMember);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1281,12 +1253,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.Defence_SoldierData> list = tmp;
                   global::ServerNet.Protocol.Tcp.Defence_SoldierData element = default(global::ServerNet.Protocol.Tcp.Defence_SoldierData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
@@ -1308,12 +1279,11 @@ using System.Collections.Generic;
                 int arrayField = source.FieldNumber;
                 do
                 {
-                  List<global::ServerNet.Protocol.Tcp.Defence_SoldierItemData> list = tmp;
                   global::ServerNet.Protocol.Tcp.Defence_SoldierItemData element = default(global::ServerNet.Protocol.Tcp.Defence_SoldierItemData);
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var value = Read(element, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  list.Add(value);
+                  tmp.Add(value);
                 }
                 while (source.TryReadFieldHeader(arrayField));
                 if(orig != tmp)
