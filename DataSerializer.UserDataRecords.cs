@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Concurrent;
-using System.Security;
-using ProtoBuf.Meta;
-using ProtoBuf;
 using ServerNet.Protocol.Tcp;
 
 #pragma warning disable 1591
@@ -210,21 +205,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       case 16: obj.leadersoldier_code = source.ReadInt32(); continue;
       case 17: obj.town_pk = source.ReadInt64(); continue;
       case 18: obj.last_clear_dungeon = source.ReadInt32(); continue;
-      case 19: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.last_access_time = value;
-        continue;
-      }
-      case 20: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.last_logout_time = value;
-        continue;
-      }
-      case 21: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.last_townout_time = value;
-        continue;
-      }
+      case 19: obj.last_access_time = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
+      case 20: obj.last_logout_time = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
+      case 21: obj.last_townout_time = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       case 22: obj.boardlevel_atk = source.ReadSByte(); continue;
       case 23: obj.boardlevel_def = source.ReadSByte(); continue;
       case 24: obj.boardlevel_ave = source.ReadSByte(); continue;
@@ -241,11 +224,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       case 35: obj.lunalight = source.ReadInt32(); continue;
       case 36: obj.DG_Ticket = source.ReadInt32(); continue;
       case 37: obj.mileage = source.ReadInt32(); continue;
-      case 38: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.new_package_time = value;
-        continue;
-      }
+      case 38: obj.new_package_time = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       // Unknown field numbers are skipped rather than rejected, so a newer sender that adds fields
       // can still be read by this code.
       default:
@@ -289,11 +268,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.tower_pk = source.ReadInt64(); continue;
       case 3: obj.mapid = source.ReadInt64(); continue;
-      case 4: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.clear_time = value;
-        continue;
-      }
+      case 4: obj.clear_time = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       default:
         source.SkipField();
         continue;
@@ -353,11 +328,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       case 4: obj.star = source.ReadSByte(); continue;
       case 5: obj.clearcount = source.ReadInt32(); continue;
       case 6: obj.cleartimetick = source.ReadInt16(); continue;
-      case 7: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.cleartime = value;
-        continue;
-      }
+      case 7: obj.cleartime = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       default:
         source.SkipField();
         continue;
@@ -551,11 +522,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       switch (num) {
       case 1: obj.requestuser_pk = source.ReadInt64(); continue;
       case 2: obj.touser_pk = source.ReadInt64(); continue;
-      case 3: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.requesttime = value;
-        continue;
-      }
+      case 3: obj.requesttime = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       case 4: {
         var value = source.ReadString();
         if (value != null) {
@@ -567,11 +534,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
       case 6: obj.otheruser_leadersoldier_code = source.ReadInt32(); continue;
       case 7: obj.otheruser_leadersoldier_level = source.ReadInt32(); continue;
       case 8: obj.otheruser_leadersoldier_enchant = source.ReadSByte(); continue;
-      case 9: {
-        var value = ProtoBuf.BclHelpers.ReadDateTime(source);
-        obj.otheruser_lastlogouttime = value;
-        continue;
-      }
+      case 9: obj.otheruser_lastlogouttime = ProtoBuf.BclHelpers.ReadDateTime(source); continue;
       default:
         source.SkipField();
         continue;
