@@ -1,7 +1,5 @@
 using ServerNet.Protocol.Tcp;
 
-#pragma warning disable 1591
-
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
@@ -172,11 +170,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SUserData Read(SUserData obj, ProtoBuf.ProtoReader source)
   {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns zero at the end of the current message, which ends the loop; a field
     // number that repeats simply overwrites the earlier value.
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.account_pk = source.ReadInt64(); continue;
       case 3: {
@@ -262,9 +260,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SDestinyTower Read(SDestinyTower obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.tower_pk = source.ReadInt64(); continue;
       case 3: obj.mapid = source.ReadInt64(); continue;
@@ -319,9 +317,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SClearDungoenData Read(SClearDungoenData obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.dungeon_pk = source.ReadInt64(); continue;
       case 3: obj.mapid = source.ReadInt32(); continue;
@@ -362,9 +360,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SItemCollection Read(SItemCollection obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.collection_pk = source.ReadInt64(); continue;
       case 3: obj.Itemcode = source.ReadInt32(); continue;
@@ -404,9 +402,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SSoldierCollection Read(SSoldierCollection obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.collection_pk = source.ReadInt64(); continue;
       case 3: obj.soldiercode = source.ReadInt32(); continue;
@@ -452,9 +450,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SAchievement Read(SAchievement obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.user_pk = source.ReadInt64(); continue;
       case 2: obj.achievement_pk = source.ReadInt64(); continue;
       case 3: obj.achievement_code = source.ReadInt32(); continue;
@@ -517,9 +515,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static SRequestFriend Read(SRequestFriend obj, ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
       case 1: obj.requestuser_pk = source.ReadInt64(); continue;
       case 2: obj.touser_pk = source.ReadInt64(); continue;
       case 3: obj.requesttime = ProtoBuf.BclHelpers.ReadDateTime(source); continue;

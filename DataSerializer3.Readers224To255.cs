@@ -1,5 +1,3 @@
-#pragma warning disable 1591, 0612
-
 public sealed partial class DataSerializer3 : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Every dispatcher here follows one shape: a null obj selects the Read overload with
