@@ -1,7 +1,7 @@
 namespace ServerNet.Protocol.Tcp
 {
-	// The messages and records that only DataSerializer3 names. No file names a member of any of
-	// them; those it shares with DataSerializer are declared beside that model.
+	// The messages and records that only DataSerializer3 maps. Neither model reads or writes a
+	// member of any of them; those it shares with DataSerializer are in DataSerializerTypes.cs.
 	public struct C2G_USER_DATA_GUILDMESSAGE_ACK { }
 	public struct C2G_USER_SOLDIERINVEN_UPGRADE_REQ { }
 	public struct C2G_USER_SOLDIERINVEN_UPGRADE_ACK { }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace ServerNet.Protocol.Tcp
 {
 	// The messages and records of DataSerializer, with the members that its Read and Write methods
-	// name. The records that no method names a member of are empty.
+	// read and write. The records whose members neither model reads or writes are empty.
 	public struct C2G_ACCOUNT_LOGIN_REQ
 	{
 		public sbyte Account_Type;
